@@ -65,7 +65,7 @@ namespace TranslateLanguageToChinese
             InscryptionAPI.Localizing.LocalizationManager.Translate("DalvaVan.inscryption.Forest_Under_The_Starry_Sky", null,
                 "Black-Footed Cat", "黑足猫", Language.ChineseSimplified);
             InscryptionAPI.Localizing.LocalizationManager.Translate("DalvaVan.inscryption.Forest_Under_The_Starry_Sky", null,
-                "Blue Heron", "蓝鹫", Language.ChineseSimplified);
+                "Blue Heron", "蓝鹭", Language.ChineseSimplified);
             InscryptionAPI.Localizing.LocalizationManager.Translate("DalvaVan.inscryption.Forest_Under_The_Starry_Sky", null,
                 "Bomb", "炸弹", Language.ChineseSimplified);
             InscryptionAPI.Localizing.LocalizationManager.Translate("DalvaVan.inscryption.Forest_Under_The_Starry_Sky", null,
@@ -1042,7 +1042,7 @@ namespace TranslateLanguageToChinese
             "Squirrel Warrior","松鼠战士",
             Language.ChineseSimplified);
             InscryptionAPI.Localizing.LocalizationManager.Translate("DalvaVan.inscryption.Forest_Under_The_Starry_Sky", null,
-            "Harris's Hawk","粟翅鹰",
+            "Harris's Hawk","栗翅鹰",
             Language.ChineseSimplified);
             InscryptionAPI.Localizing.LocalizationManager.Translate("DalvaVan.inscryption.Forest_Under_The_Starry_Sky", null,
             "Medusa Jelly","冥河水母",
@@ -1192,7 +1192,7 @@ namespace TranslateLanguageToChinese
             "Garden Orb Weavers","噬网蛛",
             Language.ChineseSimplified);
             InscryptionAPI.Localizing.LocalizationManager.Translate("DalvaVan.inscryption.Forest_Under_The_Starry_Sky", null,
-            "King Cobra","眼睛王蛇",
+            "King Cobra","眼镜王蛇",
             Language.ChineseSimplified);
             InscryptionAPI.Localizing.LocalizationManager.Translate("DalvaVan.inscryption.Forest_Under_The_Starry_Sky", null,
             "Lynx","猞猁",
